@@ -1,0 +1,5 @@
+using System.Activities;
+
+namespace ClientSecurityHash.Framework.Log_Handling {
+    public class AddErrorLogsToErrorFile : Activity { }
+}

@@ -1,0 +1,5 @@
+using System.Activities;
+
+namespace ClientSecurityHash.Framework {
+    public class Initialize : Activity { }
+}

@@ -1,0 +1,5 @@
+using System.Activities;
+
+namespace ClientSecurityHash {
+    public class Main : Activity { }
+}
