@@ -3,7 +3,6 @@ using System.Activities;
 using System.Activities.Expressions;
 using System.Activities.Validation;
 using System.Activities.XamlIntegration;
-using System.Diagnostics;
 using System.Runtime.Versioning;
 using System.Xaml;
 
